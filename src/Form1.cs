@@ -1,0 +1,220 @@
+using EduLock.My;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
+namespace EduLock
+{
+    public partial class Form1
+    {
+        public object allowclose;
+        private int passwordattempts;
+        private object timesincelock;
+        private string timeoflock;
+        private int seconds;
+        private int minutes;
+        private int hours;
+        public static string s;
+        public ColorBlend blend;
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.WindowsShutDown)
+            {
+                this.allowclose = true;
+                Close();
+            }
+        }
+        private void Form1_Closing(object sender, CancelEventArgs e)
+        {
+            if (Operators.ConditionalCompareObjectEqual(allowclose, true, false)) return;
+            e.Cancel = true;
+        }
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+            if (this.WindowState != FormWindowState.Maximized)
+                this.WindowState = FormWindowState.Maximized;
+        }
+        private void TextBox1_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                e.SuppressKeyPress = true;
+                if (StringType.StrCmp(TextBox1.Text, "", false) == 0) { }
+                else
+                {
+                    passwordattempts = checked(passwordattempts + 1);
+                    if (StringType.StrCmp(TextBox1.Text, teacherunlockpass, false) == 0 & enableteacherul)
+                    {
+                        TextBox1.Text = "";
+                        unlock();
+                    }
+                    else if (StringType.StrCmp(TextBox1.Text, adminunlockpass, false) == 0)
+                    {
+                        TextBox1.Text = "";
+                        unlock();
+                        Timer3.Enabled = false;
+                    }
+                    else TextBox1.Text = "";
+                }
+            }
+        }
+        private void timesincelock2() { }
+
+        public void timelocked() { timeoflock = Conversions.ToString(DateTime.Now); }
+
+        public void unlock()
+        {
+            Visible = false;
+            TopMost = false;
+            WindowState = FormWindowState.Minimized;
+            Opacity = 0;
+            Timer1.Enabled = false;
+            Keyboard.UnhookKeyboard();
+            timesincelock = 0;
+            passwordattempts = 0;
+            Timer3.Enabled = true;
+            seconds = 0;
+            minutes = 0;
+            hours = 0;
+            Timer4.Enabled = false;
+            Timer5.Enabled = false;
+            testalot();
+        }
+        public void startLock()
+        {
+            Visible = true;
+            TopMost = true;
+            WindowState = FormWindowState.Maximized;
+            Opacity = 0.5;
+            TextBox1.Focus();
+            Timer1.Enabled = true;
+            Keyboard.HookKeyboard();
+            timelocked();
+            Timer4.Enabled = true;
+            Timer5.Enabled = true;
+            TextBox1.Left = checked((int)Math.Round(this.Width / 2.0 - TextBox1.Width / 2.0));
+            TextBox1.Top = checked((int)Math.Round(this.Height / 2.0 + 200 - TextBox1.Height / 2.0));
+            Button1.Left = checked((int)Math.Round(this.Width / 2.0 - Button1.Width / 2.0));
+            Button1.Top = checked(Top + 200);
+        }
+        private void Button1_Click(object sender, EventArgs e)
+        {
+#if DEBUG
+            allowclose = true;
+            Close();
+#endif
+        }
+        protected override CreateParams CreateParams
+        {
+            get
+            {
+                CreateParams createParams = base.CreateParams;
+                if (!DesignMode) createParams.ExStyle |= 0x80; //ToolWindow
+                return createParams;
+            }
+        }
+        private void Timer3_Tick(object sender, EventArgs e)
+        {
+            if (!MyProject.Computer.Network.IsAvailable) startLock();
+            Timer3.Enabled = false;
+        }
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            NotifyIcon1.Visible = true;
+            NotifyIcon1.ContextMenuStrip = ContextMenuStrip1;
+#if !DEBUG
+            Button1.Visible = false;
+#endif
+            if (!MyProject.Computer.Network.IsAvailable) startLock();
+        }
+        public void Draw(Graphics g)
+        {
+            g.SmoothingMode = SmoothingMode.AntiAlias;
+            int width = ClientRectangle.Width;
+            int height = ClientRectangle.Height;
+            float num = Convert.ToSingle(height) / Convert.ToSingle(width);
+            LinearGradientBrush linearGradientBrush = new LinearGradientBrush(ClientRectangle, Color.Empty, Color.Empty, 45f);
+            blend.Positions =
+                new float[3] { 0, 0.5f, 1 };
+            linearGradientBrush.InterpolationColors = blend;
+            Pen pen = new Pen(linearGradientBrush);
+            FontFamily fontFamily = new FontFamily("Tahoma");
+            Font font = new Font(fontFamily, 24, FontStyle.Bold);
+            StringFormat format = new StringFormat();
+            format.Alignment = StringAlignment.Center;
+            format.LineAlignment = StringAlignment.Center;
+            if (StringType.StrCmp(s, "", false) == 0)
+                s = "You've been locked due to network cable disconnection!" + Environment.NewLine + "Please get a teacher/admin to unlock!";
+            else { }
+            g.DrawString(s, font, linearGradientBrush, Convert.ToSingle(Width / 2.0), Convert.ToSingle(Height / 2.0 - 20.0), format);
+            Font font2 = new Font(fontFamily, 14, FontStyle.Bold);
+            string text = "Developed by: Calsatia";
+            checked
+            {
+                g.DrawString(text, font2, linearGradientBrush, Convert.ToSingle(Width - 120), Convert.ToSingle(Height - 75), format);
+            }
+            string text2 = "Copyright: Calsatia";
+            checked
+            {
+                g.DrawString(text2, font2, linearGradientBrush, Convert.ToSingle(Width - 120), Convert.ToSingle(Height - 50), format);
+            }
+            string text3 = "Time of lock: " + timeoflock;
+            checked
+            {
+                g.DrawString(text3, font2, linearGradientBrush, Convert.ToSingle(Left + 200), Convert.ToSingle(Top + 40), format);
+            }
+        }
+        private void Timer4_Tick(object sender, EventArgs e) { draw2(); }
+        private void Timer5_Tick(object sender, EventArgs e)
+        {
+            Timer5.Enabled = false;
+            draw2();
+        }
+        private void draw2()
+        {
+            VBMath.Randomize();
+            Conversion.Int(254f * VBMath.Rnd() + 0f);
+            VBMath.Randomize();
+            int hello = checked((int)Math.Round((double)Conversion.Int(254f * VBMath.Rnd() + 0f)));
+            VBMath.Randomize();
+            int bye = checked((int)Math.Round((double)Conversion.Int(254f * VBMath.Rnd() + 0f)));
+            VBMath.Randomize();
+            int hello2 = checked((int)Math.Round((double)Conversion.Int(254f * VBMath.Rnd() + 0f)));
+            Color color = default(Color);
+            Color color2 = default(Color);
+            Color color3 = default(Color);
+            color = Color.FromArgb(255, hello, bye, hello2);
+            color2 = Color.FromArgb(255, hello2, hello, bye);
+            color3 = Color.FromArgb(255, bye, hello2, hello);
+            Graphics g = CreateGraphics();
+            g.Clear(Color.Black);
+            blend.Colors = new Color[3]
+            {
+                color,
+                color2,
+                color3
+            };
+            Draw(g);
+        }
+        private void testalot()
+        {
+            RefreshPolicyEx(true, 1);
+            RefreshPolicyEx(false, 1);
+        }
+        private const long RP_FORCE = 1;
+        private void ToolStripTextBox1_KeyDown1(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                if (StringType.StrCmp(ToolStripTextBox1.Text, adminloginpass, false) == 0) EduLock.My.MyProject.Forms.Form2.Visible = true;
+                else { }
+                ToolStripTextBox1.Text = "";
+            }
+        }
+    }
+}
