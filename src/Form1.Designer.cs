@@ -3,6 +3,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
 using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -20,9 +21,9 @@ namespace EduLock
         public static bool enableteacherul = true;
         public static bool enableautounlock = true;
         public static bool shownotifyicon = true;
-        public static string adminunlockpass = "test2";
-        public static string adminloginpass = "admin";
-        public static string teacherunlockpass = "test";
+        public static string adminunlockpass = ConfigurationManager.AppSettings["adminunlockpass"];
+        public static string adminloginpass = ConfigurationManager.AppSettings["adminloginpass"];
+        public static string teacherunlockpass = ConfigurationManager.AppSettings["teacherunlockpass"];
 
         //Any object declared as Public or Shared is not compatible with edit and continue
         public Form1()
@@ -377,7 +378,7 @@ namespace EduLock
         }
 
         [DllImport("Userenv.dll", EntryPoint = "RefreshPolicyEx", SetLastError = true, CharSet = CharSet.Ansi, ExactSpelling = true)]
-        private static extern long RefreshPolicyEx(bool bMachine, long dwOptions);
+        private static extern bool RefreshPolicyEx(bool bMachine, uint dwOptions);
 
         [AccessedThroughProperty("TextBox1")]
         private TextBox _TextBox1;

@@ -26,7 +26,7 @@ namespace EduLock
             if (e.CloseReason == CloseReason.WindowsShutDown)
             {
                 this.allowclose = true;
-                Close();
+                e.Cancel = false;
             }
         }
         private void Form1_Closing(object sender, CancelEventArgs e)
@@ -168,6 +168,12 @@ namespace EduLock
             {
                 g.DrawString(text3, font2, linearGradientBrush, Convert.ToSingle(Left + 200), Convert.ToSingle(Top + 40), format);
             }
+            linearGradientBrush.Dispose();
+            pen.Dispose();
+            fontFamily.Dispose();
+            font.Dispose();
+            font2.Dispose();
+            format.Dispose();
         }
         private void Timer4_Tick(object sender, EventArgs e) { draw2(); }
         private void Timer5_Tick(object sender, EventArgs e)
@@ -200,6 +206,7 @@ namespace EduLock
                 color3
             };
             Draw(g);
+            g.Dispose();
         }
         private void testalot()
         {

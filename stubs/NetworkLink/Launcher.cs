@@ -1,7 +1,7 @@
 // Stand-in for the network adapter's link state under Mono, whose
 // NetworkInterface.GetIsNetworkAvailable() answers true whatever the links are:
 // patches it to answer from the real interfaces, then runs the program's exe
-// (the first argument) in this process. Usage: mono NetworkLink.exe EduLock.exe
+// (the first argument) in this process, with the exe's own .config. Usage: mono NetworkLink.exe EduLock.exe
 using HarmonyLib;
 using System;
 using System.IO;
@@ -13,6 +13,10 @@ internal static class Launcher
 {
     private static int Main(string[] args)
     {
+        // Runs itself again in a new domain whose configuration file is the exe's own .config.
+        if (AppDomain.CurrentDomain.IsDefaultAppDomain())
+            return AppDomain.CreateDomain("EduLock", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
+                ConfigurationFile = Path.GetFullPath(args[0]) + ".config" }).ExecuteAssembly(typeof(Launcher).Assembly.Location, args);
         string folder = Path.GetDirectoryName(Path.GetFullPath(args[0]));
         AppDomain.CurrentDomain.AssemblyResolve += (sender, e) =>
         {
