@@ -18,7 +18,7 @@ namespace EduLock
         private int seconds;
         private int minutes;
         private int hours;
-        public static string s;
+        public static string lockmessage;
         public ColorBlend blend;
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
@@ -148,10 +148,10 @@ namespace EduLock
             StringFormat format = new StringFormat();
             format.Alignment = StringAlignment.Center;
             format.LineAlignment = StringAlignment.Center;
-            if (StringType.StrCmp(s, "", false) == 0)
-                s = "You've been locked due to network cable disconnection!" + Environment.NewLine + "Please get a teacher/admin to unlock!";
+            if (StringType.StrCmp(lockmessage, "", false) == 0)
+                lockmessage = "You've been locked due to network cable disconnection!" + Environment.NewLine + "Please get a teacher/admin to unlock!";
             else { }
-            g.DrawString(s, font, linearGradientBrush, Convert.ToSingle(Width / 2.0), Convert.ToSingle(Height / 2.0 - 20.0), format);
+            g.DrawString(lockmessage, font, linearGradientBrush, Convert.ToSingle(Width / 2.0), Convert.ToSingle(Height / 2.0 - 20.0), format);
             Font font2 = new Font(fontFamily, 14, FontStyle.Bold);
             string text = "Developed by: Calsatia";
             checked

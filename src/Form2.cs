@@ -11,7 +11,7 @@ namespace EduLock
             TextBox2.Text = Form1.adminunlockpass;
             TextBox3.Text = Form1.adminloginpass;
             CheckBox1.Checked = Form1.enableteacherul;
-            TextBox4.Text = Form1.s;
+            TextBox4.Text = Form1.lockmessage;
         }
         private void Button1_Click(object sender, EventArgs e)
         {
@@ -19,7 +19,7 @@ namespace EduLock
             Form1.adminunlockpass = TextBox2.Text;
             Form1.adminloginpass = TextBox3.Text;
             Form1.enableteacherul = CheckBox1.Checked;
-            Form1.s = TextBox4.Text;
+            Form1.lockmessage = TextBox4.Text;
             Hide();
         }
         private void Button2_Click(object sender, EventArgs e)

@@ -104,7 +104,7 @@ namespace EduLock.Tests
         public void LockScreenUpkeep()
         {
             Form1 form = Start(false);
-            Form1.s = null;
+            Form1.lockmessage = null;
             form.WindowState = FormWindowState.Normal;
             Raise(form.Timer1, "OnTick", EventArgs.Empty);
             Assert.Equal(FormWindowState.Maximized, form.WindowState);
@@ -112,7 +112,7 @@ namespace EduLock.Tests
             Assert.False(form.Timer5.Enabled);
             Assert.Equal(3, form.blend.Colors.Length);
             Assert.All(form.blend.Colors, c => Assert.Equal(255, c.A));
-            Assert.StartsWith("You've been locked", Form1.s);
+            Assert.StartsWith("You've been locked", Form1.lockmessage);
         }
 
         [Fact]
