@@ -83,7 +83,7 @@ namespace EduLock
             hours = 0;
             Timer4.Enabled = false;
             Timer5.Enabled = false;
-            testalot();
+            refreshPolicy();
         }
         public void startLock()
         {
@@ -208,12 +208,12 @@ namespace EduLock
             Draw(g);
             g.Dispose();
         }
-        private void testalot()
+        private void refreshPolicy()
         {
-            RefreshPolicyEx(true, 1);
-            RefreshPolicyEx(false, 1);
+            RefreshPolicyEx(true, RP_FORCE);
+            RefreshPolicyEx(false, RP_FORCE);
         }
-        private const long RP_FORCE = 1;
+        private const uint RP_FORCE = 1;
         private void ToolStripTextBox1_KeyDown1(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
