@@ -175,28 +175,25 @@ namespace EduLock
             font2.Dispose();
             format.Dispose();
         }
-        private void Timer4_Tick(object sender, EventArgs e) { draw2(); }
+        private void Timer4_Tick(object sender, EventArgs e) { redraw(); }
         private void Timer5_Tick(object sender, EventArgs e)
         {
             Timer5.Enabled = false;
-            draw2();
+            redraw();
         }
-        private void draw2()
+        private void redraw()
         {
             VBMath.Randomize();
             Conversion.Int(254f * VBMath.Rnd() + 0f);
             VBMath.Randomize();
-            int hello = checked((int)Math.Round((double)Conversion.Int(254f * VBMath.Rnd() + 0f)));
+            int red = checked((int)Math.Round(Conversion.Int(254f * VBMath.Rnd() + 0f)));
             VBMath.Randomize();
-            int bye = checked((int)Math.Round((double)Conversion.Int(254f * VBMath.Rnd() + 0f)));
+            int green = checked((int)Math.Round(Conversion.Int(254f * VBMath.Rnd() + 0f)));
             VBMath.Randomize();
-            int hello2 = checked((int)Math.Round((double)Conversion.Int(254f * VBMath.Rnd() + 0f)));
-            Color color = default(Color);
-            Color color2 = default(Color);
-            Color color3 = default(Color);
-            color = Color.FromArgb(255, hello, bye, hello2);
-            color2 = Color.FromArgb(255, hello2, hello, bye);
-            color3 = Color.FromArgb(255, bye, hello2, hello);
+            int blue = checked((int)Math.Round(Conversion.Int(254f * VBMath.Rnd() + 0f)));
+            Color color = Color.FromArgb(255, red, green, blue);
+            Color color2 = Color.FromArgb(255, blue, red, green);
+            Color color3 = Color.FromArgb(255, green, blue, red);
             Graphics g = CreateGraphics();
             g.Clear(Color.Black);
             blend.Colors = new Color[3]
