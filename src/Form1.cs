@@ -135,14 +135,10 @@ namespace EduLock
         public void Draw(Graphics g)
         {
             g.SmoothingMode = SmoothingMode.AntiAlias;
-            int width = ClientRectangle.Width;
-            int height = ClientRectangle.Height;
-            float num = Convert.ToSingle(height) / Convert.ToSingle(width);
             LinearGradientBrush linearGradientBrush = new LinearGradientBrush(ClientRectangle, Color.Empty, Color.Empty, 45f);
             blend.Positions =
                 new float[3] { 0, 0.5f, 1 };
             linearGradientBrush.InterpolationColors = blend;
-            Pen pen = new Pen(linearGradientBrush);
             FontFamily fontFamily = new FontFamily("Tahoma");
             Font font = new Font(fontFamily, 24, FontStyle.Bold);
             StringFormat format = new StringFormat();
@@ -153,23 +149,19 @@ namespace EduLock
             else { }
             g.DrawString(lockmessage, font, linearGradientBrush, Convert.ToSingle(Width / 2.0), Convert.ToSingle(Height / 2.0 - 20.0), format);
             Font font2 = new Font(fontFamily, 14, FontStyle.Bold);
-            string text = "Developed by: Calsatia";
             checked
             {
-                g.DrawString(text, font2, linearGradientBrush, Convert.ToSingle(Width - 120), Convert.ToSingle(Height - 75), format);
+                g.DrawString("Developed by: Calsatia", font2, linearGradientBrush, Width - 120, Height - 75, format);
             }
-            string text2 = "Copyright: Calsatia";
             checked
             {
-                g.DrawString(text2, font2, linearGradientBrush, Convert.ToSingle(Width - 120), Convert.ToSingle(Height - 50), format);
+                g.DrawString("Copyright: Calsatia", font2, linearGradientBrush, Width - 120, Height - 50, format);
             }
-            string text3 = "Time of lock: " + timeoflock;
             checked
             {
-                g.DrawString(text3, font2, linearGradientBrush, Convert.ToSingle(Left + 200), Convert.ToSingle(Top + 40), format);
+                g.DrawString("Time of lock: " + timeoflock, font2, linearGradientBrush, Left + 200, Top + 40, format);
             }
             linearGradientBrush.Dispose();
-            pen.Dispose();
             fontFamily.Dispose();
             font.Dispose();
             font2.Dispose();
