@@ -363,7 +363,7 @@ namespace EduLock
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                KeyEventHandler handler = this.ToolStripTextBox1_KeyDown1;
+                KeyEventHandler handler = this.ToolStripTextBox1_KeyDown;
                 if (_ToolStripTextBox1 != null)
                 {
                     _ToolStripTextBox1.KeyDown -= handler;

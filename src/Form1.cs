@@ -203,7 +203,7 @@ namespace EduLock
             RefreshPolicyEx(false, RP_FORCE);
         }
         private const uint RP_FORCE = 1;
-        private void ToolStripTextBox1_KeyDown1(object sender, KeyEventArgs e)
+        private void ToolStripTextBox1_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
